@@ -362,5 +362,70 @@ namespace gameProtobuf
             PACKAGE = 4
 
         }
+
+        [global::ProtoBuf.ProtoContract(Name = @"GameStatus")]
+
+        public enum GameStatus
+
+        {
+
+            /// <summary>
+            /// OK = 0 is also what an unset _Status holds before assignment.
+            /// </summary>
+            [global::ProtoBuf.ProtoEnum(Name = @"OK", Value = 0)]
+
+            OK = 0,
+
+            [global::ProtoBuf.ProtoEnum(Name = @"ERROR", Value = 1)]
+
+            ERROR = 1
+
+        }
+    }
+
+    /// <summary>
+    /// Transform, WorldItem and Collection declare no fields of their own; whatever fields a peer
+    /// wrote into them are kept by the extension object and written back unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Transform")]
+
+    public class Transform : global::ProtoBuf.IExtensible
+
+    {
+
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"WorldItem")]
+
+    public class WorldItem : global::ProtoBuf.IExtensible
+
+    {
+
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Collection")]
+
+    public class Collection : global::ProtoBuf.IExtensible
+
+    {
+
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+
     }
 }
