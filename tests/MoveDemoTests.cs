@@ -16,7 +16,7 @@ public class MoveDemoTests
     static MoveDemo At(float y)
     {
         var demo = new MoveDemo { _scrollSpeed = 10 };
-        demo.transform.position = new Vector3(0, y, 0);
+        demo.transform.position.y = y;
         return demo;
     }
 

@@ -27,7 +27,7 @@ else if (args.Length == 2 && args[0] == "load")
     Console.WriteLine($"Err: {msg.Err}");
     if (msg.Type == GameMsg.GameType.PACKAGE)
     {
-        var player = Serializer.Deserialize<PlayerPackage>(new MemoryStream(msg.Data ?? new byte[0])).PlayerData;
+        var player = Serializer.Deserialize<PlayerPackage>(new MemoryStream(msg.Data)).PlayerData;
         Console.WriteLine($"Id: {player.Id}");
         Console.WriteLine($"Name: {player.Name}");
         Console.WriteLine($"Inventory: {string.Join(" ", player.Inventory)}");

@@ -7,13 +7,6 @@ namespace UnityEngine
     public struct Vector3
     {
         public float x, y, z;
-
-        public Vector3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
     }
 
     public class Transform
@@ -22,7 +15,9 @@ namespace UnityEngine
 
         public void Translate(float x, float y, float z)
         {
-            position = new Vector3(position.x + x, position.y + y, position.z + z);
+            position.x += x;
+            position.y += y;
+            position.z += z;
         }
     }
 
