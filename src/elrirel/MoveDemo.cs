@@ -10,13 +10,13 @@ namespace elrirel
 
         void Update()
         {
-            var tmp = Input.GetAxis("Mouse ScrollWheel");
+            var scrollInput = Input.GetAxis("Mouse ScrollWheel");
             // Each branch blocks motion past its bound. Mathf.Sign(0) is 1, so zero input passes
             // but moves nothing. One step may overshoot a limit.
-            if ((transform.position.y >= 0 && Mathf.Sign(tmp) == 1) || (transform.position.y <= 297.5f && Mathf.Sign(tmp) == -1))
+            if ((transform.position.y >= 0 && Mathf.Sign(scrollInput) == 1) || (transform.position.y <= 297.5f && Mathf.Sign(scrollInput) == -1))
             {
                 // The sign is negated, so positive wheel input lowers y.
-                transform.Translate(0, -tmp * _scrollSpeed, 0);
+                transform.Translate(0, -scrollInput * _scrollSpeed, 0);
             }
         }
     }
